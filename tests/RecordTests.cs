@@ -10,7 +10,7 @@ using Xunit;
 namespace SuperMap.RealEstate.PlatForm.Dashboard.Tests
 {
     /// <summary>
-    /// One test a job of the record library: modify flags, encrypted id, data contract, table schema.
+    /// Tests of the record library: modify flags, encrypted id, data contract, table schema.
     /// </summary>
     public class RecordTests
     {
